@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class bord : MonoBehaviour
 {
+	public int type;
+	public Camera cam;
 	public bord()
 	{
 	}

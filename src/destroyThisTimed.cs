@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class destroyThisTimed : MonoBehaviour
 {
+	public float destroyTime;
 	public destroyThisTimed()
 	{
 		destroyTime = 5 ;
